@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+using System.Net.NetworkInformation;
 using System.Resources;
 using System.IO.IsolatedStorage;
 
@@ -9,9 +12,12 @@ namespace WPPlugin
         {
             get
             {
-                // Returns the literal text "Null", not a null reference, so null checks by callers
-                // never trigger.
-                return "Null";
+                var store = IsolatedStorageFile.GetUserStoreForApplication();
+                if (!store.FileExists("id"))
+                    using (var writer = new StreamWriter(store.CreateFile("id")))
+                        writer.Write(Guid.NewGuid());
+                using (var reader = new StreamReader(store.OpenFile("id", FileMode.Open)))
+                    return reader.ReadToEnd();
             }
         }
 
@@ -19,7 +25,7 @@ namespace WPPlugin
         {
             get
             {
-                return false;
+                return MemDevice <= 512 * 1024 * 1024;
             }
         }
 
@@ -27,33 +33,33 @@ namespace WPPlugin
         {
             get
             {
-                // Zero even though IsLowMemDevice reports false.
-                return 0;
+                return GC.GetGCMemoryInfo().TotalAvailableMemoryBytes;
             }
         }
 
         public static void GotoRate() 
         {            
+            Store.Show("review");
         }
 
         public static void GotoStore()
         {
+            Store.Show("detail");
         }
 
         /// <summary>
-        /// The productId argument is ignored; every product gets the same fixed string, so callers
-        /// cannot tell receipts apart.
+        /// Returns the Store's receipt for the product, or why there is none.
         /// </summary>
         public static string GetReceipt(string productId)
         {
-            return "no exc";
+            return Store.Receipts.TryGetValue(productId, out var receipt) ? receipt : productId + " is not bought";
         }
 
         public static string GetDeviceName
         {
             get
             {
-                return "Player";
+                return Environment.MachineName;
             }
         }
 
@@ -61,7 +67,7 @@ namespace WPPlugin
         {
             get
             {
-                return true;
+                return NetworkInterface.GetIsNetworkAvailable();
             }
         }
     }
